@@ -1,0 +1,16 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Fenlenor {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenlenor']/interface[@name='StringCallbackRunnable']"
+	[Register ("com/fenlenor/StringCallbackRunnable", "", "Com.Fenlenor.IStringCallbackRunnableInvoker")]
+	public interface IStringCallbackRunnable : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	{
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenlenor']/interface[@name='StringCallbackRunnable']/method[@name='run' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "It is not possible for the trimmer to know which virtual methods are overridden and called at runtime.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3051:RequiresUnreferencedCode", Justification = "It is not possible for AOT to know which virtual methods are overridden and called at runtime.")]
+		[Register ("run", "(Ljava/lang/String;)V", "GetRun_Ljava_lang_String_Handler:Com.Fenlenor.IStringCallbackRunnableInvoker, RecyclerTreeViewFileBrowserBindings")]
+		void Run (string? p0);
+
+	}
+}
