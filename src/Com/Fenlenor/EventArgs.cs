@@ -40,7 +40,7 @@ namespace Com.Fenlenor {
 
 		public global::System.EventHandler<FileSystemChangeEventArgs> Handler;
 
-		public IFileSystemChangeListenerImplementor (object sender) :
+		public unsafe IFileSystemChangeListenerImplementor (object sender) :
 			base (
 				global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -109,7 +109,7 @@ namespace Com.Fenlenor {
 
 		public global::System.EventHandler<LongClickEventArgs> Handler;
 
-		public ILongClickListenerImplementor (object sender) :
+		public unsafe ILongClickListenerImplementor (object sender) :
 			base (
 				global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -169,7 +169,7 @@ namespace Com.Fenlenor {
 
 		public global::System.EventHandler<MenuClickEventArgs> Handler;
 
-		public IMenuClickListenerImplementor (object sender) :
+		public unsafe IMenuClickListenerImplementor (object sender) :
 			base (
 				global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -12,7 +12,7 @@ internal sealed class IClickListenerImplementor : Java.Lang.Object, IClickListen
 
     public EventHandler<ClickEventArgs>? Handler;
 
-    public IClickListenerImplementor( object sender ) :
+    public unsafe IClickListenerImplementor( object sender ) :
         base( IntPtr.Zero, JniHandleOwnership.DoNotTransfer )
     {
         // A handle already present means the Java peer exists, so no second instance is created.

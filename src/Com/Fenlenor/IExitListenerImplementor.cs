@@ -12,7 +12,7 @@ internal sealed class IExitListenerImplementor : Java.Lang.Object, IExitListener
 
     public EventHandler<ExitEventArgs>? Handler;
 
-    public IExitListenerImplementor( object sender ) :
+    public unsafe IExitListenerImplementor( object sender ) :
         base( IntPtr.Zero, JniHandleOwnership.DoNotTransfer )
     {
         // A handle already present means the Java peer exists; creating another would leak it.

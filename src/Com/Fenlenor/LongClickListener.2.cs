@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Fenlenor {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenlenor']/interface[@name='LongClickListener']"
@@ -13,5 +14,64 @@ namespace Com.Fenlenor {
 		[Register ("onLongClick", "(Ljava/lang/Object;Ltellh/com/recyclertreeview_lib/TreeNode;)V", "GetOnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_Handler:Com.Fenlenor.ILongClickListenerInvoker, RecyclerTreeViewFileBrowserBindings")]
 		void OnLongClick (global::Java.Lang.Object? p0, global::Velsanor.Com.Recyclertreeview_lib.TreeNode? p1);
 
+	}
+
+	[global::Android.Runtime.Register ("com/fenlenor/LongClickListener", DoNotGenerateAcw=true)]
+	internal partial class ILongClickListenerInvoker : global::Java.Lang.Object, ILongClickListener {
+		static readonly JniPeerMembers _members_com_fenlenor_LongClickListener = new XAPeerMembers ("com/fenlenor/LongClickListener", typeof (ILongClickListenerInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_fenlenor_LongClickListener; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members_com_fenlenor_LongClickListener.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_fenlenor_LongClickListener.ManagedPeerType; }
+		}
+
+		public ILongClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate? cb_onLongClick_OnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_;
+#pragma warning disable 0169
+		static Delegate GetOnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_Handler ()
+		{
+			if (cb_onLongClick_OnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_ == null)
+				cb_onLongClick_OnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_OnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_));
+			return cb_onLongClick_OnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_;
+		}
+
+		static void n_OnLongClick_Ljava_lang_Object_Ltellh_com_recyclertreeview_lib_TreeNode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Fenlenor.ILongClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Velsanor.Com.Recyclertreeview_lib.TreeNode> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnLongClick (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void OnLongClick (global::Java.Lang.Object? p0, global::Velsanor.Com.Recyclertreeview_lib.TreeNode? p1)
+		{
+			const string __id = "onLongClick.(Ljava/lang/Object;Ltellh/com/recyclertreeview_lib/TreeNode;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members_com_fenlenor_LongClickListener.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+			}
+		}
 	}
 }

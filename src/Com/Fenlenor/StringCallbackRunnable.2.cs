@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Fenlenor {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenlenor']/interface[@name='StringCallbackRunnable']"
@@ -12,5 +13,62 @@ namespace Com.Fenlenor {
 		[Register ("run", "(Ljava/lang/String;)V", "GetRun_Ljava_lang_String_Handler:Com.Fenlenor.IStringCallbackRunnableInvoker, RecyclerTreeViewFileBrowserBindings")]
 		void Run (string? p0);
 
+	}
+
+	[global::Android.Runtime.Register ("com/fenlenor/StringCallbackRunnable", DoNotGenerateAcw=true)]
+	internal partial class IStringCallbackRunnableInvoker : global::Java.Lang.Object, IStringCallbackRunnable {
+		static readonly JniPeerMembers _members_com_fenlenor_StringCallbackRunnable = new XAPeerMembers ("com/fenlenor/StringCallbackRunnable", typeof (IStringCallbackRunnableInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members_com_fenlenor_StringCallbackRunnable; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members_com_fenlenor_StringCallbackRunnable.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members_com_fenlenor_StringCallbackRunnable.ManagedPeerType; }
+		}
+
+		public IStringCallbackRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate? cb_run_Run_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetRun_Ljava_lang_String_Handler ()
+		{
+			if (cb_run_Run_Ljava_lang_String_ == null)
+				cb_run_Run_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_Run_Ljava_lang_String_));
+			return cb_run_Run_Ljava_lang_String_;
+		}
+
+		static void n_Run_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Fenlenor.IStringCallbackRunnable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Run (p0);
+		}
+#pragma warning restore 0169
+
+		public unsafe void Run (string? p0)
+		{
+			const string __id = "run.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members_com_fenlenor_StringCallbackRunnable.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -8,13 +8,13 @@ namespace Velsanor.Com.Recyclertreeview_lib {
     /// DoNotGenerateAcw is set because the Java class already exists in the library. No Java
     /// wrapper class is emitted for this type; only managed subclasses get one.
     /// </summary>
-    [Register ("velsanor/com/recyclertreeview_lib/TreeNode", DoNotGenerateAcw = true)]
+    [Register ("tellh/com/recyclertreeview_lib/TreeNode", DoNotGenerateAcw = true)]
     [JavaTypeParameters (new string [] { "T extends velsanor.com.recyclertreeview_lib.LayoutItemType" })]
     public class TreeNode : global::Java.Lang.Object, global::Java.Lang.ICloneable {
         // One shared table caching the class and method IDs. Every __id string in this file is a
         // lookup key into it and must match the Java method name and JNI signature exactly, or the
         // lookup fails on first use.
-        static readonly JniPeerMembers _members = new XAPeerMembers ("velsanor/com/recyclertreeview_lib/TreeNode", typeof (TreeNode));
+        static readonly JniPeerMembers _members = new XAPeerMembers ("tellh/com/recyclertreeview_lib/TreeNode", typeof (TreeNode));
 
         // Each cb_ field caches the delegate handed to JNI for one overridable Java method.
         // Holding it in a static keeps it reachable for as long as native code may call it.

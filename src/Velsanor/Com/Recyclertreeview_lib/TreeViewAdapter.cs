@@ -9,7 +9,7 @@ using Java.Interop;
 namespace Velsanor.Com.Recyclertreeview_lib
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='velsanor.com.recyclertreeview_lib']/class[@name='TreeViewAdapter']"
-	[global::Android.Runtime.Register("velsanor/com/recyclertreeview_lib/TreeViewAdapter", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register("tellh/com/recyclertreeview_lib/TreeViewAdapter", DoNotGenerateAcw = true)]
     public class TreeViewAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter, global::Android.Widget.IFilterable
     {
         /// <summary>
@@ -848,7 +848,7 @@ namespace Velsanor.Com.Recyclertreeview_lib
         /// Every call in this class resolves methods through this object. It is initialised once
         /// when the type is first used, before any member can run.
         /// </summary>
-        static readonly JniPeerMembers _members = new XAPeerMembers("velsanor/com/recyclertreeview_lib/TreeViewAdapter", typeof(TreeViewAdapter));
+        static readonly JniPeerMembers _members = new XAPeerMembers("tellh/com/recyclertreeview_lib/TreeViewAdapter", typeof(TreeViewAdapter));
 
 		/// <summary>
 		/// The first subscriber to any of the three events creates the shared implementor and
@@ -927,14 +927,14 @@ namespace Velsanor.Com.Recyclertreeview_lib
         }
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='velsanor.com.recyclertreeview_lib']/class[@name='TreeViewAdapter.OnTreeNodeListener']"
-		[Register("velsanor/com/recyclertreeview_lib/TreeViewAdapter$OnTreeNodeListener", DoNotGenerateAcw=true)]
+		[Register("tellh/com/recyclertreeview_lib/TreeViewAdapter$OnTreeNodeListener", DoNotGenerateAcw=true)]
         internal class IOnTreeNodeListenerInvoker : global::Java.Lang.Object, IOnTreeNodeListener
         {
             /// <summary>
             /// This is kept separate from the adapter's _members because calls here target the
             /// listener interface, not the adapter class.
             /// </summary>
-            static readonly JniPeerMembers _members_velsanor_com_recyclertreeview_lib_TreeViewAdapter_OnTreeNodeListener = new XAPeerMembers ("velsanor/com/recyclertreeview_lib/TreeViewAdapter$OnTreeNodeListener", typeof (IOnTreeNodeListenerInvoker));
+            static readonly JniPeerMembers _members_velsanor_com_recyclertreeview_lib_TreeViewAdapter_OnTreeNodeListener = new XAPeerMembers ("tellh/com/recyclertreeview_lib/TreeViewAdapter$OnTreeNodeListener", typeof (IOnTreeNodeListenerInvoker));
             static IntPtr java_class_ref {
                 get {
                     // This is the Java handle for the listener interface, not for the adapter.
@@ -1287,7 +1287,7 @@ namespace Velsanor.Com.Recyclertreeview_lib
 }
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='velsanor.com.recyclertreeview_lib']/class[@name='TreeViewAdapter.OnTreeNodeListener']"
-		[Register ("velsanor/com/recyclertreeview_lib/TreeViewAdapter$OnTreeNodeListener", "", "Velsanor.Com.Recyclertreeview_lib.TreeViewAdapter/IOnTreeNodeListenerInvoker")]
+		[Register ("tellh/com/recyclertreeview_lib/TreeViewAdapter$OnTreeNodeListener", "", "Velsanor.Com.Recyclertreeview_lib.TreeViewAdapter/IOnTreeNodeListenerInvoker")]
 		public interface IOnTreeNodeListener : IJavaObject, IDisposable, IJavaPeerable
 		{
 			
