@@ -100,6 +100,8 @@ namespace Android.Widget
 	public class Filter : Java.Lang.Object
 	{
 		protected Filter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void InvokeFilter (string? constraint) => ((android.widget.Filter) JavaObject!).filter (constraint);
 	}
 
 	[Register ("android/widget/Filterable", "", "")]
@@ -123,6 +125,12 @@ namespace AndroidX.RecyclerView.Widget
 	public class RecyclerView : ViewGroup
 	{
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public RecyclerView (Android.Content.Context context)
+			: base (JavaVm.ToHandle (new androidx.recyclerview.widget.RecyclerView ((android.content.Context) JavaVm.FromHandle (context.Handle)!)), JniHandleOwnership.TransferLocalRef) { }
+
+		public void SetAdapter (Adapter? adapter)
+			=> ((androidx.recyclerview.widget.RecyclerView) JavaObject!).setAdapter ((androidx.recyclerview.widget.RecyclerView.Adapter?) JavaVm.FromHandle (adapter?.Handle ?? IntPtr.Zero));
 
 		public Adapter? GetAdapter ()
 			=> GetObject<Adapter> (JavaVm.ToHandle (((androidx.recyclerview.widget.RecyclerView) JavaObject!).getAdapter ()), JniHandleOwnership.DoNotTransfer);

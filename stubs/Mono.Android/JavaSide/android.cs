@@ -155,6 +155,19 @@ namespace android.widget
 	using android.util;
 	using android.view;
 
+	public interface Filterable
+	{
+		Filter getFilter ();
+	}
+
+	/// <summary>Filters at once, on the calling thread.</summary>
+	public abstract class Filter : java.lang.Object
+	{
+		protected abstract void performFiltering (string constraint);
+
+		public void filter ([Android.Runtime.JniType ("Ljava/lang/CharSequence;")] string? constraint) => performFiltering (constraint ?? "");
+	}
+
 	public class LinearLayout : ViewGroup
 	{
 		public const int HORIZONTAL = 0, VERTICAL = 1;

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+using Com.Fenlenor;
+using Xunit;
+
+namespace Tests;
+
+/// <summary>A caller's subclass that records which managed overrides the Java side ran.</summary>
+class RecordingBrowser : FileBrowserViewNoApacheIO
+{
+	public static readonly List<string> Calls = new ();
+
+	public RecordingBrowser (Context context, string root) : base (context, false, false, true, true, 0, root, null) { }
+
+	public override string [] GetFoldersOnly (string path)
+	{
+		Calls.Add ("folders " + path);
+		return base.GetFoldersOnly (path);
+	}
+
+	public override string [] GetFilesOnly (string path)
+	{
+		Calls.Add ("files " + path);
+		return base.GetFilesOnly (path);
+	}
+}
+
+public class NoApacheIOTests
+{
+	[Fact]
+	public void ListsThroughTheManagedOverrides ()
+	{
+		using var t = new TempTree ("b.txt", "a.md", "Docs/note.txt", "Music/");
+		var plain = new FileBrowserView (Application.Context, false, false, true, true, 0, t.Root, null);
+		RecordingBrowser.Calls.Clear ();
+		var browser = new RecordingBrowser (Application.Context, t.Root);
+
+		Assert.Equal (Screen.Rows (plain.RecyclerView), Screen.Rows (browser.RecyclerView));
+		Assert.Equal (new [] { "folders " + t.Root, "files " + t.Root }, RecordingBrowser.Calls);
+
+		Screen.Row (browser.RecyclerView, "Docs").PerformClick ();
+		Assert.Equal (new [] { "Docs", " note.txt", "Music", "a.md", "b.txt" }, Screen.Rows (browser.RecyclerView));
+		Assert.Contains ("files " + t ["Docs"], RecordingBrowser.Calls);
+	}
+}
