@@ -36,9 +36,8 @@ namespace android.content.res
 {
 	public class Resources : java.lang.Object
 	{
-		readonly android.util.DisplayMetrics metrics = new ();
-
-		public virtual android.util.DisplayMetrics getDisplayMetrics () => metrics;
+		/// <summary>The device's display metrics, as the environment gives them now.</summary>
+		public virtual android.util.DisplayMetrics getDisplayMetrics () => new ();
 	}
 }
 

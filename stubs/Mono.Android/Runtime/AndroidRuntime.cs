@@ -149,6 +149,7 @@ namespace Android.Runtime
 	public class JavaList : JavaCollection, IList
 	{
 		internal JavaList (IntPtr handle) : base (handle) { }
+		public JavaList () : base (JavaVm.ToHandle (new java.util.ArrayList ())) { }
 
 		internal new java.util.List Java => (java.util.List) JavaVm.FromHandle (Handle)!;
 		public bool IsFixedSize => false;
@@ -176,6 +177,7 @@ namespace Android.Runtime
 	public class JavaList<T> : JavaList, IList<T>
 	{
 		internal JavaList (IntPtr handle) : base (handle) { }
+		public JavaList () { }
 
 		public new T this [int index] {
 			get => (T) JavaVm.ToManaged (Java.get (index), typeof (T))!;
