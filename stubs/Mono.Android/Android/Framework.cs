@@ -27,6 +27,31 @@ namespace Android.App
 	}
 }
 
+namespace Android.Content
+{
+	public enum DialogButtonType { Positive = -1, Negative = -2 }
+}
+
+namespace Android.App
+{
+	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
+	public class AlertDialog : Java.Lang.Object
+	{
+		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public bool IsShowing => ((android.app.AlertDialog) JavaObject!).isShowing ();
+
+		public Android.Widget.Button? GetButton (int whichButton)
+			=> GetObject<Android.Widget.Button> (JavaVm.ToHandle (((android.app.AlertDialog) JavaObject!).getButton (whichButton)), JniHandleOwnership.DoNotTransfer);
+	}
+
+	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
+	public class ProgressDialog : AlertDialog
+	{
+		protected ProgressDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
 namespace Android.Util
 {
 	[Register ("android/util/AttributeSet", "", "")]
@@ -57,12 +82,41 @@ namespace Android.Views
 	}
 
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
-	public interface IMenuItem : IJavaObject { }
+	public interface IMenuItem : IJavaObject
+	{
+		int ItemId { get; }
+		Java.Lang.ICharSequence? TitleFormatted { get; }
+	}
 
 	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
 	internal sealed class IMenuItemInvoker : Java.Lang.Object, IMenuItem
 	{
 		public IMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		android.view.MenuItem Item => (android.view.MenuItem) JavaObject!;
+		public int ItemId => Item.getItemId ();
+		public Java.Lang.ICharSequence? TitleFormatted => new Java.Lang.String (Item.getTitle ());
+	}
+
+	public enum MenuPerformFlags { None = 0 }
+
+	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
+	public interface IMenu : IJavaObject
+	{
+		int Size ();
+		IMenuItem? GetItem (int index);
+		bool PerformIdentifierAction (int id, MenuPerformFlags flags);
+	}
+
+	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
+	internal sealed class IMenuInvoker : Java.Lang.Object, IMenu
+	{
+		public IMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		android.view.Menu Menu => (android.view.Menu) JavaObject!;
+		public int Size () => Menu.size ();
+		public IMenuItem? GetItem (int index) => GetObject<IMenuItem> (JavaVm.ToHandle (Menu.getItem (index)), JniHandleOwnership.DoNotTransfer);
+		public bool PerformIdentifierAction (int id, MenuPerformFlags flags) => Menu.performIdentifierAction (id, (int) flags);
 	}
 }
 
@@ -87,13 +141,33 @@ namespace Android.Widget
 	{
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string Text => ((android.widget.TextView) JavaObject!).getText ();
+		public string Text {
+			get => ((android.widget.TextView) JavaObject!).getText ();
+			set => ((android.widget.TextView) JavaObject!).setText (value);
+		}
+	}
+
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public class EditText : TextView
+	{
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public int InputType => ((android.widget.EditText) JavaObject!).getInputType ();
+	}
+
+	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
+	public class Button : TextView
+	{
+		protected Button (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/PopupMenu", DoNotGenerateAcw = true)]
 	public class PopupMenu : Java.Lang.Object
 	{
 		protected PopupMenu (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public IMenu Menu => GetObject<IMenu> (JavaVm.ToHandle (((android.widget.PopupMenu) JavaObject!).getMenu ()), JniHandleOwnership.DoNotTransfer)!;
+		public void Show () => ((android.widget.PopupMenu) JavaObject!).show ();
 	}
 
 	[Register ("android/widget/Filter", DoNotGenerateAcw = true)]
@@ -114,7 +188,14 @@ namespace Android.Widget
 	public class Toast : Java.Lang.Object
 	{
 		protected Toast (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static Toast MakeText (Android.Content.Context context, string text, ToastLength duration)
+			=> GetObject<Toast> (JavaVm.ToHandle (android.widget.Toast.makeText ((android.content.Context) JavaVm.FromHandle (context.Handle)!, text, (int) duration)), JniHandleOwnership.DoNotTransfer)!;
+
+		public void Show () => ((android.widget.Toast) JavaObject!).show ();
 	}
+
+	public enum ToastLength { Short = 0, Long = 1 }
 }
 
 namespace AndroidX.RecyclerView.Widget
@@ -153,6 +234,28 @@ namespace AndroidX.RecyclerView.Widget
 			public View ItemView
 				=> GetObject<View> (JavaVm.ToHandle (((androidx.recyclerview.widget.RecyclerView.ViewHolder) JavaObject!).itemView), JniHandleOwnership.DoNotTransfer)!;
 		}
+	}
+}
+
+namespace Robolectric
+{
+	/// <summary>
+	/// Stand-in only, like Robolectric's shadows: the latest popup menu, dialog, progress dialog
+	/// and toast shown, what a dialog shows, and the soft keyboard's state.
+	/// </summary>
+	public static class Shadows
+	{
+		static T? Peer<T> (object? o) where T : Java.Lang.Object => Java.Lang.Object.GetObject<T> (JavaVm.ToHandle (o), JniHandleOwnership.DoNotTransfer);
+
+		public static Android.Widget.PopupMenu? LatestPopupMenu => Peer<Android.Widget.PopupMenu> (android.ShadowLatest.popupMenu);
+		public static Android.App.AlertDialog? LatestDialog => Peer<Android.App.AlertDialog> (android.ShadowLatest.dialog);
+		public static Android.App.ProgressDialog? LatestProgressDialog => Peer<Android.App.ProgressDialog> (android.ShadowLatest.progressDialog);
+		public static Android.Widget.Toast? LatestToast => Peer<Android.Widget.Toast> (android.ShadowLatest.toast);
+		public static string? TextOfLatestToast => android.ShadowLatest.toast?.getText ();
+		public static bool IsKeyboardShown => android.view.inputmethod.InputMethodManager.keyboardShown;
+		public static string TitleOf (Android.App.AlertDialog dialog) => ((android.app.AlertDialog) JavaVm.FromHandle (dialog.Handle)!).getTitle ();
+		public static string MessageOf (Android.App.AlertDialog dialog) => ((android.app.AlertDialog) JavaVm.FromHandle (dialog.Handle)!).getMessage ();
+		public static Android.Views.View? ViewOf (Android.App.AlertDialog dialog) => Peer<Android.Views.View> (((android.app.AlertDialog) JavaVm.FromHandle (dialog.Handle)!).getView ());
 	}
 }
 

@@ -20,11 +20,13 @@ namespace android.view
 		int size ();
 		MenuItem getItem (int index);
 		MenuItem? findItem (int id);
+		bool performIdentifierAction (int id, int flags);
 	}
 
 	public class SimpleMenu : java.lang.Object, Menu
 	{
 		readonly List<MenuItem> items = new ();
+		internal System.Func<MenuItem, bool>? onItemClick;
 
 		public MenuItem add (int groupId, int itemId, int order, string title)
 		{
@@ -36,6 +38,8 @@ namespace android.view
 		public int size () => items.Count;
 		public MenuItem getItem (int index) => items [index];
 		public MenuItem? findItem (int id) => items.Find (i => i.getItemId () == id);
+		/// <summary>What a tap on the item does.</summary>
+		public bool performIdentifierAction (int id, int flags) => findItem (id) is MenuItem item && (onItemClick?.Invoke (item) ?? false);
 
 		sealed class Item : java.lang.Object, MenuItem
 		{
@@ -82,11 +86,15 @@ namespace android.widget
 {
 	public class PopupMenu : java.lang.Object
 	{
-		readonly Menu menu = new SimpleMenu ();
+		readonly SimpleMenu menu = new ();
 		readonly View anchor;
 		OnMenuItemClickListener? listener;
 
-		public PopupMenu (Context context, View anchor) { this.anchor = anchor; }
+		public PopupMenu (Context context, View anchor)
+		{
+			this.anchor = anchor;
+			menu.onItemClick = item => listener?.onMenuItemClick (item) ?? false;
+		}
 
 		public interface OnMenuItemClickListener
 		{
@@ -97,9 +105,6 @@ namespace android.widget
 		public virtual View getAnchor () => anchor;
 		public virtual void setOnMenuItemClickListener (OnMenuItemClickListener? listener) => this.listener = listener;
 		public virtual void show () => ShadowLatest.popupMenu = this;
-
-		/// <summary>What a tap on an item does.</summary>
-		public bool performItemClick (MenuItem item) => listener?.onMenuItemClick (item) ?? false;
 	}
 
 	public class Toast : java.lang.Object
@@ -147,18 +152,26 @@ namespace android.app
 		string title = "", message = "";
 		View? view;
 		bool showing;
-		readonly Dictionary<int, (string text, java.lang.Runnable? action)> buttons = new ();
+		readonly Dictionary<int, android.widget.Button> buttons = new ();
 
 		public AlertDialog (Context context) { this.context = context; }
 
 		public virtual void setTitle ([Android.Runtime.JniType ("Ljava/lang/CharSequence;")] string title) => this.title = title;
 		public virtual void setMessage ([Android.Runtime.JniType ("Ljava/lang/CharSequence;")] string message) => this.message = message;
 		public virtual void setView (View view) => this.view = view;
-		public virtual void setButton (int whichButton, [Android.Runtime.JniType ("Ljava/lang/CharSequence;")] string text, java.lang.Runnable? action) => buttons [whichButton] = (text, action);
+		/// <summary>A button that closes the dialog, then runs the action.</summary>
+		public virtual void setButton (int whichButton, [Android.Runtime.JniType ("Ljava/lang/CharSequence;")] string text, java.lang.Runnable? action)
+		{
+			var button = new android.widget.Button (context);
+			button.setText (text);
+			button.setOnClickListener (new Press (this, action));
+			buttons [whichButton] = button;
+		}
+
+		public virtual android.widget.Button? getButton (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
 		public virtual string getTitle () => title;
 		public virtual string getMessage () => message;
 		public virtual View? getView () => view;
-		public virtual string? getButtonText (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b.text : null;
 		public virtual bool isShowing () => showing;
 
 		public virtual void show ()
@@ -169,14 +182,24 @@ namespace android.app
 
 		public virtual void dismiss () => showing = false;
 
-		/// <summary>What a tap on a button does: the dialog closes and the button's action runs.</summary>
-		public bool performButtonClick (int whichButton)
+		sealed class Press : java.lang.Object, View.OnClickListener
 		{
-			if (!showing || !buttons.TryGetValue (whichButton, out var b))
-				return false;
-			dismiss ();
-			b.action?.run ();
-			return true;
+			readonly AlertDialog dialog;
+			readonly java.lang.Runnable? action;
+
+			public Press (AlertDialog dialog, java.lang.Runnable? action)
+			{
+				this.dialog = dialog;
+				this.action = action;
+			}
+
+			public void onClick (View v)
+			{
+				if (!dialog.showing)
+					return;
+				dialog.dismiss ();
+				action?.run ();
+			}
 		}
 	}
 
