@@ -106,6 +106,7 @@ namespace Android.Views
 		int Size ();
 		IMenuItem? GetItem (int index);
 		bool PerformIdentifierAction (int id, MenuPerformFlags flags);
+		IMenuItem Add (int groupId, int itemId, int order, string title);
 	}
 
 	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
@@ -117,6 +118,8 @@ namespace Android.Views
 		public int Size () => Menu.size ();
 		public IMenuItem? GetItem (int index) => GetObject<IMenuItem> (JavaVm.ToHandle (Menu.getItem (index)), JniHandleOwnership.DoNotTransfer);
 		public bool PerformIdentifierAction (int id, MenuPerformFlags flags) => Menu.performIdentifierAction (id, (int) flags);
+		public IMenuItem Add (int groupId, int itemId, int order, string title)
+			=> GetObject<IMenuItem> (JavaVm.ToHandle (Menu.add (groupId, itemId, order, title)), JniHandleOwnership.DoNotTransfer)!;
 	}
 }
 
