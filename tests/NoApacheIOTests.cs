@@ -19,6 +19,18 @@ class RecordingBrowser : FileBrowserViewNoApacheIO
 		return base.GetFoldersOnly (path);
 	}
 
+	public override bool CreateFile (string path)
+	{
+		Calls.Add ("create " + path);
+		return base.CreateFile (path);
+	}
+
+	public override void MoveFile (string path, string newPath)
+	{
+		Calls.Add ("move " + path);
+		base.MoveFile (path, newPath);
+	}
+
 	public override string [] GetFilesOnly (string path)
 	{
 		Calls.Add ("files " + path);
@@ -42,5 +54,30 @@ public class NoApacheIOTests
 		Screen.Row (browser.RecyclerView, "Docs").PerformClick ();
 		Assert.Equal (new [] { "Docs", " note.txt", "Music", "a.md", "b.txt" }, Screen.Rows (browser.RecyclerView));
 		Assert.Contains ("files " + t ["Docs"], RecordingBrowser.Calls);
+	}
+
+	[Fact]
+	public void ChangesTheViewStartsRunThroughTheOverridesAndUpdateTheRows ()
+	{
+		using var t = new TempTree ("Docs/a.txt", "Dest/");
+		var browser = new RecordingBrowser (Application.Context, t.Root);
+		var events = new List<int> ();
+		browser.FileSystemChange += (s, e) => events.Add (e.P2);
+		browser.GoToPath (t ["Dest"]);
+		browser.GoToPath (t ["Docs"]);
+		RecordingBrowser.Calls.Clear ();
+
+		browser.NewFileDialog (t ["Docs"], "txt");
+		((Android.Widget.EditText) ((Android.Views.ViewGroup) Robolectric.Shadows.ViewOf (Robolectric.Shadows.LatestDialog!)!).GetChildAt (1)!).Text = "b";
+		Robolectric.Shadows.LatestDialog!.GetButton (-1)!.PerformClick ();
+		Screen.Row (browser.RecyclerView, "a.txt").PerformLongClick ();
+		var menu = Robolectric.Shadows.LatestPopupMenu!.Menu;
+		menu.PerformIdentifierAction (menu.GetItem (4)!.ItemId, Android.Views.MenuPerformFlags.None);
+		browser.GoToPath (t ["Dest"]);
+		browser.PasteFromClipboard ();
+
+		Assert.Equal (new [] { "create " + t ["Docs/b.txt"], "move " + t ["Docs/a.txt"] }, RecordingBrowser.Calls);
+		Assert.Equal (new [] { "Dest", " a.txt", "Docs", " b.txt" }, Screen.Rows (browser.RecyclerView));
+		Assert.Equal (new [] { FileSystemChange.NewFile, FileSystemChange.MoveFile }, events);
 	}
 }

@@ -86,7 +86,7 @@ namespace com.fenlenor
 		public virtual bool isFile (string path) => File.Exists (path);
 		public virtual bool isFolder (string path) => Directory.Exists (path);
 
-		/// <summary>Copies (or moves) what is selected in one browser into the other's current folder; an entry that exists there is overwritten only when the overwrite question is answered yes.</summary>
+		/// <summary>Copies (or moves) what is selected in one browser (and still there) into the other's current folder; an entry that exists there is overwritten only when the overwrite question is answered yes.</summary>
 		public void copyButtonClicked (FileBrowserView fromFileBrowser, FileBrowserView toFileBrowser)
 		{
 			var selected = fromFileBrowser.getSelectedFiles ();
@@ -95,7 +95,7 @@ namespace com.fenlenor
 			fromFileBrowser.showIndefiniteProgressDialog (fileOperationsInProgressText);
 			foreach (var path in selected) {
 				var target = toFileBrowser.getCurrentFolder ().TrimEnd ('/') + "/" + Path.GetFileName (path.TrimEnd ('/'));
-				if (target == path)
+				if (target == path || !isFile (path) && !isFolder (path))
 					continue;
 				if (isFile (target) || isFolder (target))
 					askOverwrite (fromFileBrowser, toFileBrowser, path, target);
