@@ -131,8 +131,6 @@ namespace Java.IO
 	{
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public File (string pathname) : base (JavaVm.ToHandle (new java.io.File (pathname)), JniHandleOwnership.TransferLocalRef) { }
-
-		public string Path => ((java.io.File) JavaObject!).getPath ();
 	}
 }
 

@@ -74,7 +74,6 @@ namespace android.view
 		OnClickListener? onClick;
 		OnLongClickListener? onLongClick;
 		int visibility, paddingLeft, paddingTop, paddingRight, paddingBottom;
-		object? tag;
 		internal ViewGroup? parent;
 
 		public View (android.content.Context context) { this.context = context; }
@@ -103,8 +102,6 @@ namespace android.view
 		public virtual bool performLongClick () => onLongClick?.onLongClick (this) ?? false;
 		public virtual int getVisibility () => visibility;
 		public virtual void setVisibility (int visibility) => this.visibility = visibility;
-		public virtual object? getTag () => tag;
-		public virtual void setTag (object? tag) => this.tag = tag;
 
 		public virtual void setPadding (int left, int top, int right, int bottom)
 		{
@@ -177,7 +174,6 @@ namespace android.widget
 		public LinearLayout (Context context, AttributeSet? attrs, int defStyleAttr) : base (context) { }
 
 		public virtual void setOrientation (int orientation) => this.orientation = orientation;
-		public virtual int getOrientation () => orientation;
 	}
 
 	public class RelativeLayout : ViewGroup
@@ -204,7 +200,6 @@ namespace android.widget
 		public ImageView (Context context) : base (context) { }
 
 		public virtual void setImageResource (int resId) => resource = resId;
-		public virtual int getImageResource () => resource;
 	}
 }
 
@@ -238,7 +233,6 @@ namespace androidx.recyclerview.widget
 			var count = adapter.getItemCount ();
 			for (int position = 0; position < count; position++) {
 				var holder = adapter.onCreateViewHolder (this, adapter.getItemViewType (position));
-				holder.position = position;
 				adapter.onBindViewHolder (holder, position);
 				addView (holder.itemView);
 			}
@@ -263,12 +257,8 @@ namespace androidx.recyclerview.widget
 		public abstract class ViewHolder : java.lang.Object
 		{
 			public readonly View itemView;
-			internal int position = -1;
 
 			protected ViewHolder (View itemView) { this.itemView = itemView; }
-
-			public int getAdapterPosition () => position;
-			public int getLayoutPosition () => position;
 		}
 	}
 }

@@ -111,15 +111,13 @@ namespace android.widget
 	{
 		public const int LENGTH_SHORT = 0, LENGTH_LONG = 1;
 		string text = "";
-		int duration;
 
 		public Toast (Context context) { }
 
 		public static Toast makeText (Context context, [Android.Runtime.JniType ("Ljava/lang/CharSequence;")] string text, int duration)
-			=> new Toast (context) { text = text, duration = duration };
+			=> new Toast (context) { text = text };
 
 		public virtual string getText () => text;
-		public virtual int getDuration () => duration;
 		public virtual void show () => ShadowLatest.toast = this;
 	}
 

@@ -27,16 +27,9 @@ namespace java.io
 		readonly string path;
 
 		public File (string pathname) { path = pathname; }
-		public File (string parent, string child) { path = parent.TrimEnd ('/') + "/" + child; }
 
 		public virtual string getPath () => path;
-		public virtual string getAbsolutePath () => System.IO.Path.GetFullPath (path);
 		public virtual string getName () => System.IO.Path.GetFileName (path.TrimEnd ('/'));
-		public virtual string? getParent () => System.IO.Path.GetDirectoryName (path.TrimEnd ('/'));
-		public virtual bool exists () => System.IO.File.Exists (path) || System.IO.Directory.Exists (path);
-		public virtual bool isDirectory () => System.IO.Directory.Exists (path);
-		public virtual bool isFile () => System.IO.File.Exists (path);
-		public virtual bool isHidden () => getName ().StartsWith (".");
 		public override string toString () => path;
 	}
 }
@@ -88,7 +81,6 @@ namespace java.util
 		public virtual object? remove (int index) { var old = items [index]; items.RemoveAt (index); return old; }
 		public virtual int indexOf (object? o) => items.IndexOf (o);
 		public virtual Iterator iterator () => new Itr (this);
-		public override string toString () => "[" + string.Join (", ", items) + "]";
 		public IEnumerator<object?> GetEnumerator () => items.ToList ().GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 

@@ -61,7 +61,6 @@ namespace com.fenlenor
 			var name = NodeUtils.getNodeName (node);
 			holder.name.setText (NodeUtils.getNodeDisplay (node));
 			holder.icon.setImageResource (drawableFor (System.IO.Path.GetExtension (name).TrimStart ('.').ToLowerInvariant (), 1));
-			holder.itemView.setTag (hostView.pathIsSelected (NodeUtils.getPath (node)) ? "selected" : null);
 		}
 
 		public override bool onItemClick (object holder, TreeNode node)

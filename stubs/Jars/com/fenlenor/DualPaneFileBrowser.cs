@@ -26,12 +26,12 @@ namespace com.fenlenor
 			var controls = new LinearLayout (context);
 			var toRight = new Button (context);
 			toRight.setText ("→");
-			toRight.setOnClickListener (new Tap (() => copyButtonClicked (leftFileBrowser, rightFileBrowser)));
+			toRight.setOnClickListener (new Listener (() => copyButtonClicked (leftFileBrowser, rightFileBrowser)));
 			var toLeft = new Button (context);
 			toLeft.setText ("←");
-			toLeft.setOnClickListener (new Tap (() => copyButtonClicked (rightFileBrowser, leftFileBrowser)));
+			toLeft.setOnClickListener (new Listener (() => copyButtonClicked (rightFileBrowser, leftFileBrowser)));
 			moveChoice = new TextView (context);
-			moveChoice.setOnClickListener (new Tap (() => {
+			moveChoice.setOnClickListener (new Listener (() => {
 				move = !move;
 				showTexts ();
 			}));
@@ -111,7 +111,7 @@ namespace com.fenlenor
 			var d = new AlertDialog (getContext ());
 			d.setTitle (overwriteText);
 			d.setMessage (target);
-			d.setButton (AlertDialog.BUTTON_POSITIVE, from.yesText, new Tap (() => copyButtonClicked (from, to, path, target)));
+			d.setButton (AlertDialog.BUTTON_POSITIVE, from.yesText, new Listener (() => copyButtonClicked (from, to, path, target)));
 			d.setButton (AlertDialog.BUTTON_NEGATIVE, from.cancelText, null);
 			d.show ();
 		}
@@ -158,15 +158,6 @@ namespace com.fenlenor
 				File.Copy (f, Path.Combine (to, Path.GetFileName (f)));
 			foreach (var d in Directory.EnumerateDirectories (from))
 				copyTree (d, Path.Combine (to, Path.GetFileName (d)));
-		}
-
-		sealed class Tap : java.lang.Object, View.OnClickListener, java.lang.Runnable
-		{
-			readonly System.Action action;
-
-			public Tap (System.Action action) { this.action = action; }
-			public void onClick (View v) => action ();
-			public void run () => action ();
 		}
 	}
 }

@@ -417,14 +417,15 @@ namespace com.fenlenor
 			adapter.getFilter ().filter (text);
 			filteredNodes = string.IsNullOrEmpty (text) ? new ArrayList () : new ArrayList (adapter.displayNodes);
 		}
+	}
 
-		sealed class Listener : java.lang.Object, View.OnClickListener, Runnable
-		{
-			readonly Action action;
+	/// <summary>An action as a click listener or a Runnable.</summary>
+	sealed class Listener : java.lang.Object, View.OnClickListener, Runnable
+	{
+		readonly Action action;
 
-			public Listener (Action action) { this.action = action; }
-			public void onClick (View v) => action ();
-			public void run () => action ();
-		}
+		public Listener (Action action) { this.action = action; }
+		public void onClick (View v) => action ();
+		public void run () => action ();
 	}
 }
