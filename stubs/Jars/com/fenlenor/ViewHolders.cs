@@ -41,16 +41,22 @@ namespace com.fenlenor
 		}
 	}
 
-	public class FileViewHolder : RecyclerView.ViewHolder
+	/// <summary>A row of an icon and a name.</summary>
+	public abstract class IconRowHolder : RecyclerView.ViewHolder
 	{
 		public readonly ImageView icon;
 		public readonly TextView name;
 
-		public FileViewHolder (View rootView) : base (rootView)
+		protected IconRowHolder (View rootView) : base (rootView)
 		{
 			icon = (ImageView) ((ViewGroup) rootView).getChildAt (0);
 			name = (TextView) ((ViewGroup) rootView).getChildAt (1);
 		}
+	}
+
+	public class FileViewHolder : IconRowHolder
+	{
+		public FileViewHolder (View rootView) : base (rootView) { }
 
 		public class File : Entry
 		{
@@ -60,16 +66,9 @@ namespace com.fenlenor
 		}
 	}
 
-	public class FolderViewHolder : RecyclerView.ViewHolder
+	public class FolderViewHolder : IconRowHolder
 	{
-		public readonly ImageView icon;
-		public readonly TextView name;
-
-		public FolderViewHolder (View rootView) : base (rootView)
-		{
-			icon = (ImageView) ((ViewGroup) rootView).getChildAt (0);
-			name = (TextView) ((ViewGroup) rootView).getChildAt (1);
-		}
+		public FolderViewHolder (View rootView) : base (rootView) { }
 
 		public class Dir : Entry
 		{
@@ -82,13 +81,8 @@ namespace com.fenlenor
 
 namespace com.fenlenor.general
 {
-	public class ItemViewHolder : RecyclerView.ViewHolder
+	public class ItemViewHolder : IconRowHolder
 	{
-		public readonly TextView name;
-
-		public ItemViewHolder (View rootView) : base (rootView)
-		{
-			name = (TextView) ((ViewGroup) rootView).getChildAt (1);
-		}
+		public ItemViewHolder (View rootView) : base (rootView) { }
 	}
 }

@@ -71,21 +71,23 @@ namespace tellh.com.recyclertreeview_lib
 			var node = (TreeNode) displayNodes.get (position)!;
 			var binder = binderFor (node.getContent ().getLayoutId ());
 			holder.itemView.setPadding (node.getHeight () * padding, 3, 3, 3);
-			holder.itemView.setOnClickListener (new Click (this, holder, node, binder));
-			holder.itemView.setOnLongClickListener (new LongClick (this, holder, node, binder));
+			var listener = new RowListener (this, holder, node, binder);
+			holder.itemView.setOnClickListener (listener);
+			holder.itemView.setOnLongClickListener (listener);
 			binder.bindView (holder, position, node);
 		}
 
 		public virtual void onBindViewHolder (RecyclerView.ViewHolder holder, int position, List payloads) => onBindViewHolder (holder, position);
 
-		sealed class Click : java.lang.Object, View.OnClickListener
+		/// <summary>A tap on a row toggles its node unless the listener took the tap or the binder acted on it; a long press goes to the listener, else to the binder.</summary>
+		sealed class RowListener : java.lang.Object, View.OnClickListener, View.OnLongClickListener
 		{
 			readonly TreeViewAdapter adapter;
 			readonly RecyclerView.ViewHolder holder;
 			readonly TreeNode node;
 			readonly TreeViewBinder binder;
 
-			public Click (TreeViewAdapter adapter, RecyclerView.ViewHolder holder, TreeNode node, TreeViewBinder binder)
+			public RowListener (TreeViewAdapter adapter, RecyclerView.ViewHolder holder, TreeNode node, TreeViewBinder binder)
 			{
 				this.adapter = adapter;
 				this.holder = holder;
@@ -107,22 +109,6 @@ namespace tellh.com.recyclertreeview_lib
 				}
 				if (node.isExpand () != wasExpanded)
 					listener?.onToggle (node.isExpand (), holder);
-			}
-		}
-
-		sealed class LongClick : java.lang.Object, View.OnLongClickListener
-		{
-			readonly TreeViewAdapter adapter;
-			readonly RecyclerView.ViewHolder holder;
-			readonly TreeNode node;
-			readonly TreeViewBinder binder;
-
-			public LongClick (TreeViewAdapter adapter, RecyclerView.ViewHolder holder, TreeNode node, TreeViewBinder binder)
-			{
-				this.adapter = adapter;
-				this.holder = holder;
-				this.node = node;
-				this.binder = binder;
 			}
 
 			public bool onLongClick (View v)
