@@ -21,6 +21,8 @@ public class BrowseTests
 		Screen.Row (browser.RecyclerView, "Docs").PerformClick ();
 		Assert.Equal (new [] { "Docs", " Sub", " note.txt", "Music", "a.md", "b.txt" }, Screen.Rows (browser.RecyclerView));
 		Assert.Equal (t ["Docs"], browser.CurrentFolder);
+		Assert.Equal ("Docs", NodeUtils.GetNodeName (browser.AdapterWrapper.Adapter!.CurrentFolderNode));
+		Assert.Equal (t ["Docs"], ((Android.Widget.TextView) browser.GetChildAt (1)!).Text);
 
 		Screen.Row (browser.RecyclerView, "Docs").PerformClick ();
 		Assert.Equal (new [] { "Docs", "Music", "a.md", "b.txt" }, Screen.Rows (browser.RecyclerView));
@@ -50,9 +52,13 @@ public class BrowseTests
 		Assert.Equal (new [] { "A", " B", "  C", " x.txt", "Z" }, Screen.Rows (browser.RecyclerView));
 		Assert.Equal (t ["A/B"], browser.CurrentFolder);
 
+		browser.InitGoToPath (t ["Z"]);
+		Assert.Equal (t ["Z"], browser.CurrentFolder);
+		browser.GoToPath (t ["A/B"]);
 		browser.GoToPath (t ["Nowhere/else"]);
 		browser.GoToPath ("/elsewhere");
 		Assert.Equal (new [] { "A", " B", "  C", " x.txt", "Z" }, Screen.Rows (browser.RecyclerView));
+		Assert.Equal (t.Root, browser.CurrentFolder);
 		Assert.NotNull (browser.GetNode (t ["A/B/C"]));
 		Assert.Null (browser.GetNode (t ["A/B/C/deep.txt"]));
 	}

@@ -39,6 +39,8 @@ public class DualPaneTests
 		using var left = new TempTree ("a.txt", "Folder/inner.txt");
 		using var right = new TempTree ("Target/");
 		var pane = new DualPaneFileBrowser (Application.Context, left.Root, right.Root);
+		var shown = ((ViewGroup) pane.GetChildAt (0)!).GetChildAt (0);
+		Assert.Same (pane.LeftFileBrowser, Assert.IsAssignableFrom<FileBrowserView> (shown));
 		Screen.Row (pane.RightFileBrowser!.RecyclerView, "Target").PerformClick ();
 		Screen.Row (pane.LeftFileBrowser!.RecyclerView, "a.txt").PerformClick ();
 		pane.LeftFileBrowser.SelectPath (left ["Folder"]);

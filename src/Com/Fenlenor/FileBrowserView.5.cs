@@ -7,6 +7,7 @@ using Java.Interop;
 namespace Com.Fenlenor
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenlenor']/class[@name='FileBrowserView']"
+	[global::Android.Runtime.Register ("com/fenlenor/FileBrowserView", DoNotGenerateAcw=true)]
 	public partial class FileBrowserView : global::Android.Widget.LinearLayout {
 
 		static void n_InitGoToPath_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_goTodirPath)
