@@ -97,9 +97,9 @@ public class DualPaneTests
 		var layout = (Android.Widget.LinearLayout) pane.GetChildAt (0)!;
 		pane.SetFileBrowser (layout, made);
 		Assert.Same (made, layout.GetChildAt (0));
-		pane.SelectedText = "Chosen";
-		Assert.Equal ("Chosen", pane.SelectedText);
+		Assert.Equal (pane.SelectedText, ((Android.Widget.TextView) Control (pane, 3)).Text);
 		pane.CopyMoveText = "Move";
-		Assert.Equal ("Move", pane.CopyMoveText);
+		Control (pane, 2).PerformClick ();
+		Assert.Equal ("[x] Move", ((Android.Widget.TextView) Control (pane, 2)).Text);
 	}
 }

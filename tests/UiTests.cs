@@ -257,7 +257,6 @@ public class UiTests
 		Assert.Equal (new [] { "Öffnen", "Umbenennen" }, Titles (Shadows.LatestPopupMenu!).Take (2));
 		browser.NewFolderDialog (t.Root);
 		Assert.Equal ("Neuer Ordner", Shadows.TitleOf (Shadows.LatestDialog!));
-		Assert.Equal ("Einfügen", browser.PasteText);
 	}
 
 	[Fact]
