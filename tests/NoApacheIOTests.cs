@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using Android.App;
 using Android.Content;
 using Com.Fenlenor;
@@ -79,5 +80,19 @@ public class NoApacheIOTests
 		Assert.Equal (new [] { "create " + t ["Docs/b.txt"], "move " + t ["Docs/a.txt"] }, RecordingBrowser.Calls);
 		Assert.Equal (new [] { "Dest", " a.txt", "Docs", " b.txt" }, Screen.Rows (browser.RecyclerView));
 		Assert.Equal (new [] { FileSystemChange.NewFile, FileSystemChange.MoveFile }, events);
+	}
+
+	[Fact]
+	public void ARootWithoutItsLeadingSlashIsRenamedInAsItIsListed ()
+	{
+		using var t = new TempTree ("a.txt");
+		var browser = new RecordingBrowser (Application.Context, t.Root.TrimStart ('/'));
+		Assert.Equal (new [] { "a.txt" }, Screen.Rows (browser.RecyclerView));
+
+		browser.RenameDialog (t.Root.TrimStart ('/') + "/a.txt", false);
+		((Android.Widget.EditText) ((Android.Views.ViewGroup) Robolectric.Shadows.ViewOf (Robolectric.Shadows.LatestDialog!)!).GetChildAt (1)!).Text = "b.txt";
+		Robolectric.Shadows.LatestDialog!.GetButton (-1)!.PerformClick ();
+		Assert.True (File.Exists (t ["b.txt"]) && !File.Exists (t ["a.txt"]));
+		Assert.Equal (new [] { "b.txt" }, Screen.Rows (browser.RecyclerView));
 	}
 }

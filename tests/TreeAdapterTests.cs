@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
+using Android.Views;
+using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Com.Fenlenor;
 using Com.Fenlenor.General;
@@ -8,6 +10,29 @@ using Velsanor.Com.Recyclertreeview_lib;
 using Xunit;
 
 namespace Tests;
+
+/// <summary>A caller's own content, named by its ToString.</summary>
+class Fruit : Item
+{
+	public Fruit (string name, int layoutId) : base (name, layoutId) { }
+	public override string ToString () => Name;
+}
+
+/// <summary>A caller's own binder: its rows are plain text views.</summary>
+class FruitBinder : TreeViewBinder
+{
+	public override int LayoutId => 7;
+
+	public override Java.Lang.Object? ProvideViewHolder (View? itemView) => new FruitHolder (itemView!);
+
+	public override void BindView (Java.Lang.Object? holder, int position, TreeNode? node)
+		=> ((TextView) ((FruitHolder) holder!).ItemView).Text = position + ". " + ((Fruit) node!.Content).Name;
+
+	class FruitHolder : RecyclerView.ViewHolder
+	{
+		public FruitHolder (View itemView) : base (itemView) { }
+	}
+}
 
 public class TreeAdapterTests
 {
@@ -49,6 +74,22 @@ public class TreeAdapterTests
 		rows.GetChildAt (0)!.PerformClick ();
 		Assert.Equal (new [] { "docs", "music" }, Shown ());
 		Assert.Equal (new [] { "click docs", "toggle True", "long notes", "click docs", "toggle False" }, events);
+	}
+
+	[Fact]
+	public void ACallersContentAndBinderShowTheirOwnText ()
+	{
+		var names = new [] { "Apple", "Pear", "Apricot", "Grape" };
+		var items = new TreeViewAdapter (names.Select (n => new TreeNode (new Fruit (n, binder.LayoutId))).ToList (), new List<TreeViewBinder> { binder });
+		var shown = new RecyclerView (Application.Context);
+		shown.SetAdapter (items);
+		Assert.Equal (names, Screen.Rows (shown));
+		items.Filter.InvokeFilter ("ap");
+		Assert.Equal (new [] { "Apple", "Apricot", "Grape" }, Screen.Rows (shown));
+
+		var own = new RecyclerView (Application.Context);
+		own.SetAdapter (new TreeViewAdapter (names.Select (n => new TreeNode (new Fruit (n, 7))).ToList (), new List<TreeViewBinder> { new FruitBinder () }));
+		Assert.Equal (new [] { "0. Apple", "1. Pear", "2. Apricot", "3. Grape" }, Enumerable.Range (0, own.ChildCount).Select (i => ((TextView) own.GetChildAt (i)!).Text));
 	}
 
 	[Fact]

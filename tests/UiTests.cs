@@ -21,7 +21,7 @@ public class UiTests
 	static void Press (AlertDialog dialog, DialogButtonType which) => dialog.GetButton ((int) which)!.PerformClick ();
 
 	static ViewGroup DialogView () => (ViewGroup) Shadows.ViewOf (Shadows.LatestDialog!)!;
-	static EditText Field () => (EditText) Shadows.ViewOf (Shadows.LatestDialog!)!;
+	static EditText Field () => (EditText) DialogView ().GetChildAt (1)!;
 
 	static string [] Titles (PopupMenu menu) => Enumerable.Range (0, menu.Menu.Size ()).Select (i => menu.Menu.GetItem (i)!.TitleFormatted!.ToString ()).ToArray ();
 
@@ -81,6 +81,9 @@ public class UiTests
 		browser.DeleteDialog (t ["Old"], true, new Java.Lang.Runnable (() => deleted++));
 		Assert.Equal (t ["Old"], Shadows.MessageOf (Shadows.LatestDialog!));
 		Press (Shadows.LatestDialog!, DialogButtonType.Positive);
+		Press (Shadows.LatestDialog!, DialogButtonType.Positive);
+		browser.UndeletablePaths = new List<string> { t ["Docs/Made"] };
+		browser.DeleteDialog (t ["Docs/Made"], true, new Java.Lang.Runnable (() => deleted++));
 		Press (Shadows.LatestDialog!, DialogButtonType.Positive);
 
 		Assert.True (Directory.Exists (t ["Docs/Made"]) && File.Exists (t ["Docs/b.txt"]) && !Directory.Exists (t ["Old"]));
@@ -206,9 +209,15 @@ public class UiTests
 		var itemCalls = new List<string> ();
 		items.Click += (s, e) => itemCalls.Add ("click " + ((Item) e.Node!.Content).Name + " " + (e.Holder is ItemViewHolder));
 		items.LongClick += (s, e) => itemCalls.Add ("long " + ((Item) e.Node!.Content).Name);
+		var itemMenu = new ClickListener ();
+		itemMenu.Click += (s, e) => itemCalls.Add ("menu " + ((Item) e.Node!.Content).Name + " " + (e.Holder is ItemViewHolder));
+		items.AddMenuClickListener (itemMenu);
 		rows.GetChildAt (0)!.PerformClick ();
 		rows.GetChildAt (1)!.PerformLongClick ();
-		Assert.Equal (new [] { "click root True", "long leaf" }, itemCalls);
+		((ViewGroup) rows.GetChildAt (1)!).GetChildAt (2)!.PerformClick ();
+		items.RemoveMenuClickListener (itemMenu);
+		((ViewGroup) rows.GetChildAt (0)!).GetChildAt (2)!.PerformClick ();
+		Assert.Equal (new [] { "click root True", "long leaf", "menu leaf True" }, itemCalls);
 	}
 
 	[Fact]
@@ -251,12 +260,45 @@ public class UiTests
 		browser.RenameText = "Umbenennen";
 		browser.OpenText = "Öffnen";
 		browser.NewFolderText = "Neuer Ordner";
+		browser.NameText = "Name:";
 		browser.UpdateUIStrings ();
 		Assert.Equal ("Einfügen", ((TextView) ((ViewGroup) browser.GetChildAt (0)!).GetChildAt (1)!).Text);
 		Screen.Row (browser.RecyclerView, "a.txt").PerformLongClick ();
 		Assert.Equal (new [] { "Öffnen", "Umbenennen" }, Titles (Shadows.LatestPopupMenu!).Take (2));
 		browser.NewFolderDialog (t.Root);
 		Assert.Equal ("Neuer Ordner", Shadows.TitleOf (Shadows.LatestDialog!));
+		Assert.Equal ("Name:", ((TextView) DialogView ().GetChildAt (0)!).Text);
+		browser.RenameDialog (t ["a.txt"], false);
+		Assert.Equal ("Name:", ((TextView) DialogView ().GetChildAt (0)!).Text);
+	}
+
+	[Fact]
+	public void PastingOntoAnExistingEntryReplacesItOnlyWhenAnsweredYes ()
+	{
+		using var t = new TempTree ("Docs/a.txt", "Docs/Sub/new.txt", "Dest/a.txt", "Dest/Sub/old.txt");
+		var browser = Browser (t, goToDir: t ["Dest"]);
+		var events = new List<int> ();
+		browser.FileSystemChange += (s, e) => events.Add (e.P2);
+		browser.OverwriteFileText = "Ersetzen?";
+		browser.YesText = "Ja";
+		browser.SetInternalClipboard (t ["Docs/a.txt"], null);
+
+		browser.PasteFromClipboard ();
+		Assert.Equal ("Ersetzen?", Shadows.TitleOf (Shadows.LatestDialog!));
+		Assert.Equal (t ["Dest/a.txt"], Shadows.MessageOf (Shadows.LatestDialog!));
+		Press (Shadows.LatestDialog!, DialogButtonType.Negative);
+		Assert.Equal ("Dest/a.txt", File.ReadAllText (t ["Dest/a.txt"]));
+
+		browser.PasteFromClipboard ();
+		Assert.Equal ("Ja", Shadows.LatestDialog!.GetButton ((int) DialogButtonType.Positive)!.Text);
+		Press (Shadows.LatestDialog!, DialogButtonType.Positive);
+		browser.SetInternalClipboard (t ["Docs/Sub"], null);
+		browser.PasteFromClipboard ();
+		Press (Shadows.LatestDialog!, DialogButtonType.Positive);
+		Assert.Equal ("Docs/a.txt", File.ReadAllText (t ["Dest/a.txt"]));
+		Assert.True (File.Exists (t ["Dest/Sub/new.txt"]) && !File.Exists (t ["Dest/Sub/old.txt"]));
+		Assert.Equal (new [] { "Dest", " Sub", " a.txt", "Docs" }, Screen.Rows (browser.RecyclerView));
+		Assert.Equal (new [] { FileSystemChange.CopyFile, FileSystemChange.CopyFodler }, events);
 	}
 
 	[Fact]

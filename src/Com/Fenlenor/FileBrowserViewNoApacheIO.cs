@@ -118,6 +118,7 @@ namespace Com.Fenlenor
 
 		public override void MoveFile(string path, string newPath)
 		{
+			if (!path.StartsWith("/")) { path = "/" + path; }
 			if (!newPath.StartsWith("/")) { newPath = "/" + newPath; }
 			// This throws if newPath already exists, because File.Move does not overwrite here.
 			File.Move(path, newPath);
@@ -125,6 +126,7 @@ namespace Com.Fenlenor
 
 		public override void MoveFolder(string path, string newPath)
 		{
+			if (!path.StartsWith("/")) { path = "/" + path; }
 			if (!newPath.StartsWith("/")) { newPath = "/" + newPath; }
 			Directory.Move(path, newPath);
 		}

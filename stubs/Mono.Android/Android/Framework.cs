@@ -232,7 +232,17 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
 		public class ViewHolder : Java.Lang.Object
 		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/recyclerview/widget/RecyclerView$ViewHolder", typeof (ViewHolder));
+
 			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+			public unsafe ViewHolder (View itemView) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (itemView.Handle);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;)V", this, __args);
+			}
 
 			public View ItemView
 				=> GetObject<View> (JavaVm.ToHandle (((androidx.recyclerview.widget.RecyclerView.ViewHolder) JavaObject!).itemView), JniHandleOwnership.DoNotTransfer)!;

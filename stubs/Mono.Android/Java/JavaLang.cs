@@ -53,7 +53,18 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing) { }
 
-		public override string ToString () => JavaObject?.ToString () ?? base.ToString ()!;
+		static Delegate? cb_toString;
+
+		static Delegate GetToStringHandler () => cb_toString ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_ToString);
+
+		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
+			=> JNIEnv.NewString (GetObject<Object> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ToString ());
+
+		// Java's toString: a managed override is what the Java side gets through the connector.
+		[Register ("toString", "()Ljava/lang/String;", "GetToStringHandler")]
+		public override unsafe string ToString ()
+			=> handle == IntPtr.Zero ? base.ToString ()!
+				: JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	[Register ("java/lang/Cloneable", "", "")]
@@ -67,6 +78,7 @@ namespace Java.Lang
 	{
 		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
+		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer)!;
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]

@@ -259,7 +259,7 @@ namespace Android.Runtime
 			foreach (var m in managed.GetMethods (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
 				if (!m.IsVirtual || m.GetBaseDefinition () == m || m.DeclaringType!.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: true })
 					continue;
-				var baseDef = m.GetBaseDefinition ();
+				var baseDef = Registered (m);
 				var reg = baseDef.GetCustomAttribute<RegisterAttribute> (false);
 				if (reg == null || string.IsNullOrEmpty (reg.Connector))
 					continue;
@@ -277,6 +277,19 @@ namespace Android.Runtime
 						Override (tb, jm, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, reg.Connector, mi);
 				}
 			return wrappers [managed] = tb.CreateType ();
+		}
+
+		// The bound method that an override overrides: the nearest registered one up its chain
+		// (a managed ToString overrides Java.Lang.Object's, which is Java's toString).
+		static MethodInfo Registered (MethodInfo m)
+		{
+			var types = m.GetParameters ().Select (p => p.ParameterType).ToArray ();
+			for (var t = m.DeclaringType!.BaseType; t != null; t = t.BaseType) {
+				var b = t.GetMethod (m.Name, BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, types, null);
+				if (b != null && b.IsVirtual && b.GetCustomAttribute<RegisterAttribute> (false) != null)
+					return b;
+			}
+			return m.GetBaseDefinition ();
 		}
 
 		static void Override (TypeBuilder tb, MethodInfo jm, MethodAttributes attributes, string connector, Type declaring)

@@ -36,6 +36,20 @@ namespace Velsanor.Com.Recyclertreeview_lib {
 		{
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='tellh.com.recyclertreeview_lib']/class[@name='TreeViewBinder']/constructor[@name='TreeViewBinder' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe TreeViewBinder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
 		static Delegate? cb_getLayoutId_GetLayoutId_I;
 #pragma warning disable 0169
 		static Delegate GetGetLayoutIdHandler ()

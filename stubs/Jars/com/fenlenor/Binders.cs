@@ -124,5 +124,19 @@ namespace com.fenlenor.general
 		public override void bindView (object holder, int position, TreeNode node) => bindView ((ItemViewHolder) holder, position, node);
 
 		public virtual void bindView (ItemViewHolder holder, int position, TreeNode node) => holder.name.setText (node.getContent ().ToString ());
+
+		/// <summary>An item row also has a menu button; tapping it calls the menu-click listeners.</summary>
+		public override View createItemView (ViewGroup parent)
+		{
+			var row = Rows.create (parent);
+			row.addView (new android.widget.ImageView (parent.getContext ()));
+			return row;
+		}
+
+		public override void onItemBound (object holder, TreeNode node)
+		{
+			if (holder is ItemViewHolder h)
+				h.menu.setOnClickListener (new Listener (() => menuClicked (holder, node)));
+		}
 	}
 }

@@ -161,11 +161,11 @@ namespace com.fenlenor
 			}, from, to, code);
 		}
 
-		internal void performDelete (string path, bool isFolder)
+		internal bool performDelete (string path, bool isFolder)
 		{
 			if (undeletable (path))
-				return;
-			perform (() => {
+				return false;
+			return perform (() => {
 				if (isFolder)
 					deleteFolder (path);
 				else
@@ -205,13 +205,17 @@ namespace com.fenlenor
 		public virtual TreeNode? getInternalClipboardNode () => clipboardNode;
 		public virtual bool isClipboardCutMode () => cutMode;
 
-		/// <summary>Copies the clipboard's entries into the current folder, or moves them after a cut; an entry of the same name there is left as it is.</summary>
+		/// <summary>Copies the clipboard's entries into the current folder, or moves them after a cut; an entry of the same name there is replaced only when the overwrite question is answered yes.</summary>
 		public virtual void pasteFromClipboard ()
 		{
 			var target = getCurrentFolder ();
 			foreach (string from in clipboard.ToArray ()) {
 				var to = child (target, Path.GetFileName (from.TrimEnd ('/')));
-				if (!exists (to) && exists (from))
+				if (!exists (from) || to == from.TrimEnd ('/'))
+					continue;
+				if (exists (to))
+					askOverwrite (from, to, cutMode);
+				else
 					performMoveOrCopy (from, to, cutMode);
 			}
 			if (cutMode) {
@@ -220,6 +224,17 @@ namespace com.fenlenor
 				cutMode = false;
 				hideClipboard ();
 			}
+		}
+
+		void askOverwrite (string from, string to, bool move)
+		{
+			dialog (overwriteFileText, null, yesText, () => {
+				if (Directory.Exists (to))
+					Directory.Delete (to, true);
+				else
+					File.Delete (to);
+				performMoveOrCopy (from, to, move);
+			}).setMessage (to);
 		}
 
 		public virtual void showClipboard () => setClipboardVisibility (VISIBLE);

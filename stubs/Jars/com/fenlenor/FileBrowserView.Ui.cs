@@ -164,15 +164,22 @@ namespace com.fenlenor
 
 		public virtual void newFileDialog (string baseDir, string extension) => newFileDialog (baseDir, extension, null);
 
-		public virtual void newFileDialog (string baseDir, string extension, StringCallbackRunnable? callback)
+		/// <summary>A name field under its label.</summary>
+		LinearLayout labelled (string text, EditText field)
 		{
 			var layout = new LinearLayout (getContext ());
 			layout.setOrientation (VERTICAL);
 			var label = new TextView (getContext ());
-			label.setText (filenameText);
-			var field = nameField ("");
+			label.setText (text);
 			layout.addView (label);
 			layout.addView (field);
+			return layout;
+		}
+
+		public virtual void newFileDialog (string baseDir, string extension, StringCallbackRunnable? callback)
+		{
+			var field = nameField ("");
+			var layout = labelled (filenameText, field);
 			foreach (FileCreationInfo info in newFileTextAndExtensionsCollection) {
 				var choice = new TextView (getContext ());
 				choice.setText (info.getText () + " (." + info.getExtension () + ")");
@@ -204,7 +211,7 @@ namespace com.fenlenor
 		public virtual void newFolderDialog (string baseDir, StringCallbackRunnable? callback)
 		{
 			var field = nameField ("");
-			dialog (newFolderText, field, newFolderText, () => {
+			dialog (newFolderText, labelled (nameText, field), newFolderText, () => {
 				var name = field.getText ().Trim ();
 				var path = child (baseDir, name);
 				if (name.Length > 0 && perform (() => createFolder (path), null, path, FileSystemChange.NEW_FOLDER))
@@ -218,7 +225,7 @@ namespace com.fenlenor
 		public virtual void renameDialog (string path, bool isFolder, StringCallbackRunnable? callback)
 		{
 			var field = nameField (Path.GetFileName (path.TrimEnd ('/')));
-			dialog (renameText, field, renameText, () => {
+			dialog (renameText, labelled (nameText, field), renameText, () => {
 				var name = field.getText ().Trim ();
 				var newPath = child (Path.GetDirectoryName (path.TrimEnd ('/'))!, name);
 				if (name.Length == 0 || newPath == path || exists (newPath))
@@ -234,8 +241,8 @@ namespace com.fenlenor
 		public virtual void deleteDialog (string path, bool isFolder, Runnable? callback)
 		{
 			var d = dialog (deleteText, null, yesText, () => {
-				performDelete (path, isFolder);
-				callback?.run ();
+				if (performDelete (path, isFolder))
+					callback?.run ();
 			});
 			d.setMessage (path);
 		}

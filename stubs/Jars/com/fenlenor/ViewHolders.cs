@@ -83,6 +83,9 @@ namespace com.fenlenor.general
 {
 	public class ItemViewHolder : IconRowHolder
 	{
-		public ItemViewHolder (View rootView) : base (rootView) { }
+		/// <summary>The row's menu button.</summary>
+		public readonly ImageView menu;
+
+		public ItemViewHolder (View rootView) : base (rootView) => menu = (ImageView) ((ViewGroup) rootView).getChildAt (2);
 	}
 }

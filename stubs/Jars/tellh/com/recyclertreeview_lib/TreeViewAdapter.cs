@@ -74,6 +74,7 @@ namespace tellh.com.recyclertreeview_lib
 			var listener = new RowListener (this, holder, node, binder);
 			holder.itemView.setOnClickListener (listener);
 			holder.itemView.setOnLongClickListener (listener);
+			binder.onItemBound (holder, node);
 			binder.bindView (holder, position, node);
 		}
 
