@@ -85,14 +85,17 @@ public class NoApacheIOTests
 	[Fact]
 	public void ARootWithoutItsLeadingSlashIsRenamedInAsItIsListed ()
 	{
-		using var t = new TempTree ("a.txt");
+		using var t = new TempTree ("a.txt", "D/");
 		var browser = new RecordingBrowser (Application.Context, t.Root.TrimStart ('/'));
-		Assert.Equal (new [] { "a.txt" }, Screen.Rows (browser.RecyclerView));
+		Assert.Equal (new [] { "D", "a.txt" }, Screen.Rows (browser.RecyclerView));
 
 		browser.RenameDialog (t.Root.TrimStart ('/') + "/a.txt", false);
 		((Android.Widget.EditText) ((Android.Views.ViewGroup) Robolectric.Shadows.ViewOf (Robolectric.Shadows.LatestDialog!)!).GetChildAt (1)!).Text = "b.txt";
 		Robolectric.Shadows.LatestDialog!.GetButton (-1)!.PerformClick ();
 		Assert.True (File.Exists (t ["b.txt"]) && !File.Exists (t ["a.txt"]));
-		Assert.Equal (new [] { "b.txt" }, Screen.Rows (browser.RecyclerView));
+		Assert.Equal (new [] { "D", "b.txt" }, Screen.Rows (browser.RecyclerView));
+
+		browser.MoveFolder (t.Root.TrimStart ('/') + "/D", t.Root.TrimStart ('/') + "/E");
+		Assert.True (Directory.Exists (t ["E"]) && !Directory.Exists (t ["D"]));
 	}
 }

@@ -31,10 +31,11 @@ public class NodeUtilsTests
 		Assert.True (NodeUtils.ContainsParentNode (x, docs));
 		Assert.False (NodeUtils.ContainsParentNode (docs, x));
 
-		// The containing folder: a top file's folder, a top folder itself, a nested node's parent.
+		// The containing folder: a file's folder, a folder itself, at the top or nested.
 		Assert.Equal (t.Root, top.GetContainingFolderPath ());
 		Assert.Equal (t ["Docs"], docs.GetContainingFolderPath ());
 		Assert.Equal (t ["Docs/Sub"], x.GetContainingFolderPath ());
+		Assert.Equal (t ["Docs/Sub"], sub.GetContainingFolderPath ());
 	}
 
 	[Fact]

@@ -9,7 +9,7 @@ namespace Velsanor.Com.Recyclertreeview_lib {
 	{
 		public static string GetContainingFolderPath(this global::Velsanor.Com.Recyclertreeview_lib.TreeNode node)
 		{
-			// Only top-level nodes derive the folder from their own path.
+			// Top-level nodes derive the folder from their own path.
 			if (node.Parent == null)
 			{
 				var path = node.GetPath();
@@ -23,8 +23,8 @@ namespace Velsanor.Com.Recyclertreeview_lib {
 				else
 					return path;
 			}
-			// Any nested node returns its parent's path unchanged.
-			return node.Parent.GetPath();
+			// A nested file returns its parent's path; any other nested node, like a top-level one, its own.
+			return node.Content is global::Com.Fenlenor.FileViewHolder.File ? node.Parent.GetPath() : node.GetPath();
 		}
 		public static string GetPath(this global::Velsanor.Com.Recyclertreeview_lib.TreeNode node)
 		{
