@@ -257,7 +257,7 @@ namespace Com.Fenlenor
 				// A null callback is passed as a zero handle, so Java receives null. Otherwise the
 				// proxy's existing handle is passed without a new reference, which is why the
 				// finally block deletes only the two strings.
-				__args [2] = new JniArgumentValue (((global::Java.Lang.Object?) callback) == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				__args [2] = new JniArgumentValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("newFileDialog.(Ljava/lang/String;Ljava/lang/String;Lcom/fenlenor/StringCallbackRunnable;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_baseDir);
@@ -364,7 +364,7 @@ namespace Com.Fenlenor
 				__args [0] = new JniArgumentValue (native_baseDir);
 				// A null callback becomes a zero handle. The proxy's own handle is borrowed, not
 				// duplicated, so it is kept alive below instead of being deleted.
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) callback) == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				__args [1] = new JniArgumentValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("newFolderDialog.(Ljava/lang/String;Lcom/fenlenor/StringCallbackRunnable;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_baseDir);
@@ -459,8 +459,8 @@ namespace Com.Fenlenor
 				// Both arguments borrow the proxies' existing handles, and a null argument becomes
 				// a Java null. No local references are created here, so the finally block only
 				// keeps the proxies alive.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) holder) == null ? IntPtr.Zero : ((global::Java.Lang.Object) holder).Handle);
-				__args [1] = new JniArgumentValue (((global::Java.Lang.Object?) node) == null ? IntPtr.Zero : ((global::Java.Lang.Object) node).Handle);
+				__args [0] = new JniArgumentValue (holder == null ? IntPtr.Zero : ((global::Java.Lang.Object) holder).Handle);
+				__args [1] = new JniArgumentValue (node == null ? IntPtr.Zero : ((global::Java.Lang.Object) node).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("onFolderClick.(Lcom/fenlenor/FolderViewHolder;Ltellh/com/recyclertreeview_lib/TreeNode;)V", this, __args);
 			} finally {
 				// Without these calls the holder or node could be collected while Java is still

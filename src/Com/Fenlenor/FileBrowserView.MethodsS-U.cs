@@ -20,18 +20,18 @@ namespace Com.Fenlenor
         {
             // This creates a JNI local reference that the finally block must delete, even when the
             // Java call throws.
-            IntPtr intPtr = JNIEnv.NewString(path);
+            IntPtr native_path = JNIEnv.NewString(path);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                *ptr = new JniArgumentValue(intPtr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                *__args = new JniArgumentValue(native_path);
                 // A null node is sent to Java as a null reference.
-                ptr[1] = new JniArgumentValue((node == null) ? IntPtr.Zero : node.Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("setInternalClipboard.(Ljava/lang/String;Ltellh/com/recyclertreeview_lib/TreeNode;)V", this, ptr);
+                __args[1] = new JniArgumentValue((node == null) ? IntPtr.Zero : node.Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setInternalClipboard.(Ljava/lang/String;Ltellh/com/recyclertreeview_lib/TreeNode;)V", this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_path);
                 // Keeps the managed peer reachable until the Java call has returned, so its handle
                 // cannot be released while Java is still using it.
                 GC.KeepAlive(node);
@@ -66,16 +66,16 @@ namespace Com.Fenlenor
         {
             // Copies the managed list into a new Java list held by a local reference, which is
             // deleted in the finally block.
-            IntPtr intPtr = JavaList<string?>.ToLocalJniHandle(paths);
+            IntPtr native_paths = JavaList<string?>.ToLocalJniHandle(paths);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("setInternalClipboard.(Ljava/util/List;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue(native_paths);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setInternalClipboard.(Ljava/util/List;)V", this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_paths);
                 GC.KeepAlive(paths);
             }
         }
@@ -96,9 +96,9 @@ namespace Com.Fenlenor
         [Register("setSelectionMode", "(Z)V", "GetSetSelectionMode_ZHandler")]
         public virtual unsafe void SetSelectionMode(bool enabled)
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue(enabled);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setSelectionMode.(Z)V", this, ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            *__args = new JniArgumentValue(enabled);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setSelectionMode.(Z)V", this, __args);
         }
 
         static Delegate GetSetSettings_ZZZILjava_lang_String_Handler()
@@ -111,7 +111,7 @@ namespace Com.Fenlenor
         static void n_SetSettings_ZZZILjava_lang_String_(IntPtr jnienv, IntPtr native__this, bool showFoldersOnly, bool enableClipboard, bool enableMenu, int fileBrowserMode, IntPtr native_root)
         {
             FileBrowserView __this = Java.Lang.Object.GetObject<FileBrowserView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? root = (string?)JNIEnv.GetString(native_root, JniHandleOwnership.DoNotTransfer);
+            string? root = JNIEnv.GetString(native_root, JniHandleOwnership.DoNotTransfer);
             // The null-forgiving operator only silences the compiler. A null Java string still
             // arrives here as null.
             __this.SetSettings(showFoldersOnly, enableClipboard, enableMenu, fileBrowserMode, root!);
@@ -120,27 +120,27 @@ namespace Com.Fenlenor
         [Register("setSettings", "(ZZZILjava/lang/String;)V", "GetSetSettings_ZZZILjava_lang_String_Handler")]
         public virtual unsafe void SetSettings(bool showFoldersOnly, bool enableClipboard, bool enableMenu, int fileBrowserMode, string? root)
         {
-            IntPtr intPtr = JNIEnv.NewString(root);
+            IntPtr native_root = JNIEnv.NewString(root);
             try
             {
                 // The slot order must follow the signature (ZZZILjava/lang/String;): three
                 // booleans, the mode int, then the root string. Swapping two slots passes wrong
                 // values without any error.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[5];
-                *ptr = new JniArgumentValue(showFoldersOnly);
-                ptr[1] = new JniArgumentValue(enableClipboard);
-                ptr[2] = new JniArgumentValue(enableMenu);
-                ptr[3] = new JniArgumentValue(fileBrowserMode);
-                ptr[4] = new JniArgumentValue(intPtr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[5];
+                *__args = new JniArgumentValue(showFoldersOnly);
+                __args[1] = new JniArgumentValue(enableClipboard);
+                __args[2] = new JniArgumentValue(enableMenu);
+                __args[3] = new JniArgumentValue(fileBrowserMode);
+                __args[4] = new JniArgumentValue(native_root);
                 // This lookup string must match the Register signature exactly, or the Java method
                 // cannot be resolved at runtime.
-                _members.InstanceMethods.InvokeVirtualVoidMethod("setSettings.(ZZZILjava/lang/String;)V", this, ptr);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setSettings.(ZZZILjava/lang/String;)V", this, __args);
             }
             finally
             {
                 // Only the string needs releasing here. The other arguments are primitives and
                 // hold no references.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_root);
             }
         }
 
@@ -154,34 +154,34 @@ namespace Com.Fenlenor
         static void n_SetSettings_ZZZILjava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, bool showFoldersOnly, bool enableClipboard, bool enableMenu, int fileBrowserMode, IntPtr native_root, IntPtr native_goToDir)
         {
             FileBrowserView __this = Java.Lang.Object.GetObject<FileBrowserView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? root = (string?)JNIEnv.GetString(native_root, JniHandleOwnership.DoNotTransfer);
-            string? goToDir = (string?)JNIEnv.GetString(native_goToDir, JniHandleOwnership.DoNotTransfer);
+            string? root = JNIEnv.GetString(native_root, JniHandleOwnership.DoNotTransfer);
+            string? goToDir = JNIEnv.GetString(native_goToDir, JniHandleOwnership.DoNotTransfer);
             __this.SetSettings(showFoldersOnly, enableClipboard, enableMenu, fileBrowserMode, root!, goToDir!);
         }
 
         [Register("setSettings", "(ZZZILjava/lang/String;Ljava/lang/String;)V", "GetSetSettings_ZZZILjava_lang_String_Ljava_lang_String_Handler")]
         public virtual unsafe void SetSettings(bool showFoldersOnly, bool enableClipboard, bool enableMenu, int fileBrowserMode, string? root, string? goToDir)
         {
-            IntPtr intPtr = JNIEnv.NewString(root);
-            IntPtr intPtr2 = JNIEnv.NewString(goToDir);
+            IntPtr native_root = JNIEnv.NewString(root);
+            IntPtr native_goToDir = JNIEnv.NewString(goToDir);
             try
             {
                 // Six slots, matching the longer overload's signature. goToDir is the extra
                 // trailing string.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[6];
-                *ptr = new JniArgumentValue(showFoldersOnly);
-                ptr[1] = new JniArgumentValue(enableClipboard);
-                ptr[2] = new JniArgumentValue(enableMenu);
-                ptr[3] = new JniArgumentValue(fileBrowserMode);
-                ptr[4] = new JniArgumentValue(intPtr);
-                ptr[5] = new JniArgumentValue(intPtr2);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("setSettings.(ZZZILjava/lang/String;Ljava/lang/String;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[6];
+                *__args = new JniArgumentValue(showFoldersOnly);
+                __args[1] = new JniArgumentValue(enableClipboard);
+                __args[2] = new JniArgumentValue(enableMenu);
+                __args[3] = new JniArgumentValue(fileBrowserMode);
+                __args[4] = new JniArgumentValue(native_root);
+                __args[5] = new JniArgumentValue(native_goToDir);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setSettings.(ZZZILjava/lang/String;Ljava/lang/String;)V", this, __args);
             }
             finally
             {
                 // Both local references are released here, one for each string created above.
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_root);
+                JNIEnv.DeleteLocalRef(native_goToDir);
             }
         }
 
@@ -226,11 +226,9 @@ namespace Com.Fenlenor
         {
             try
             {
-                JniArgumentValue* intPtr = stackalloc JniArgumentValue[1];
-                *intPtr = new JniArgumentValue((currentFolderNode == null) ? IntPtr.Zero : currentFolderNode.Handle);
-                // Despite its name, intPtr is an argument array. The cast does not change the
-                // pointer type.
-                _members.InstanceMethods.InvokeVirtualVoidMethod("showCurrentFolderPath.(Ltellh/com/recyclertreeview_lib/TreeNode;)V", this, (JniArgumentValue*)intPtr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((currentFolderNode == null) ? IntPtr.Zero : currentFolderNode.Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("showCurrentFolderPath.(Ltellh/com/recyclertreeview_lib/TreeNode;)V", this, __args);
             }
             finally
             {
@@ -248,23 +246,23 @@ namespace Com.Fenlenor
         static void n_ShowIndefiniteProgressDialog_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_title)
         {
             FileBrowserView __this = Java.Lang.Object.GetObject<FileBrowserView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? title = (string?)JNIEnv.GetString(native_title, JniHandleOwnership.DoNotTransfer);
+            string? title = JNIEnv.GetString(native_title, JniHandleOwnership.DoNotTransfer);
             __this.ShowIndefiniteProgressDialog(title!);
         }
 
         [Register("showIndefiniteProgressDialog", "(Ljava/lang/String;)V", "GetShowIndefiniteProgressDialog_Ljava_lang_String_Handler")]
         public virtual unsafe void ShowIndefiniteProgressDialog(string? title)
         {
-            IntPtr intPtr = JNIEnv.NewString(title);
+            IntPtr native_title = JNIEnv.NewString(title);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("showIndefiniteProgressDialog.(Ljava/lang/String;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue(native_title);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("showIndefiniteProgressDialog.(Ljava/lang/String;)V", this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_title);
             }
         }
 
@@ -287,9 +285,9 @@ namespace Com.Fenlenor
         {
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object)view).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("showKeyboard.(Landroid/view/View;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object)view).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("showKeyboard.(Landroid/view/View;)V", this, __args);
             }
             finally
             {
@@ -313,11 +311,11 @@ namespace Com.Fenlenor
         [Register("spToPixels", "(F)F", "GetSpToPixels_FHandler")]
         public virtual unsafe float SpToPixels(float sp)
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue(sp);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            *__args = new JniArgumentValue(sp);
             // The float result comes straight back from Java. No conversion happens on the managed
             // side.
-            return _members.InstanceMethods.InvokeVirtualSingleMethod("spToPixels.(F)F", this, ptr);
+            return _members.InstanceMethods.InvokeVirtualSingleMethod("spToPixels.(F)F", this, __args);
         }
 
 
@@ -331,7 +329,7 @@ namespace Com.Fenlenor
         static IntPtr n_SplitPathIntoParts_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_path)
         {
             FileBrowserView __this = Java.Lang.Object.GetObject<FileBrowserView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? path = (string?)JNIEnv.GetString(native_path, JniHandleOwnership.DoNotTransfer);
+            string? path = JNIEnv.GetString(native_path, JniHandleOwnership.DoNotTransfer);
             // The managed result is copied into a new Java array, and its reference is returned
             // for Java to own.
             return JNIEnv.NewArray(__this.SplitPathIntoParts(path!));
@@ -340,19 +338,19 @@ namespace Com.Fenlenor
         [Register("splitPathIntoParts", "(Ljava/lang/String;)[Ljava/lang/String;", "GetSplitPathIntoParts_Ljava_lang_String_Handler")]
         public virtual unsafe string?[] SplitPathIntoParts(string? path)
         {
-            IntPtr intPtr = JNIEnv.NewString(path);
+            IntPtr native_path = JNIEnv.NewString(path);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
-                JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("splitPathIntoParts.(Ljava/lang/String;)[Ljava/lang/String;", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                *__args = new JniArgumentValue(native_path);
+                JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("splitPathIntoParts.(Ljava/lang/String;)[Ljava/lang/String;", this, __args);
                 // TransferLocalRef hands the returned local reference to GetArray, which releases
                 // it. For that reason there is no separate DeleteLocalRef for the result.
-                return (string?[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
+                return (string?[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_path);
             }
         }
 
@@ -383,14 +381,14 @@ namespace Com.Fenlenor
         public virtual unsafe string?[] TakeFirst(string?[]? arr, int n)
         {
             // Copies the managed array into a new Java array for the duration of the call.
-            IntPtr intPtr = JNIEnv.NewArray(arr);
+            IntPtr native_arr = JNIEnv.NewArray(arr);
             try
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                *ptr = new JniArgumentValue(intPtr);
-                ptr[1] = new JniArgumentValue(n);
-                JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("takeFirst.([Ljava/lang/String;I)[Ljava/lang/String;", this, ptr);
-                return (string?[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                *__args = new JniArgumentValue(native_arr);
+                __args[1] = new JniArgumentValue(n);
+                JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("takeFirst.([Ljava/lang/String;I)[Ljava/lang/String;", this, __args);
+                return (string?[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(string));
             }
             finally
             {
@@ -398,8 +396,8 @@ namespace Com.Fenlenor
                 // back into the managed array before the local reference is dropped.
                 if (arr != null)
                 {
-                    JNIEnv.CopyArray(intPtr, arr);
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.CopyArray(native_arr, arr);
+                    JNIEnv.DeleteLocalRef(native_arr);
                 }
                 GC.KeepAlive(arr);
             }
@@ -424,7 +422,7 @@ namespace Com.Fenlenor
             _members.InstanceMethods.InvokeVirtualVoidMethod("updateUIStrings.()V", this, null);
         }
 
-        #region methods
+        #region events
         /// <summary>
         /// On the first subscription, one implementor is created and registered with Java as a
         /// listener, and it is held only weakly. Later handlers are chained onto that same

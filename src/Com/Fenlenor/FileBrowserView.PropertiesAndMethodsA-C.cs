@@ -323,7 +323,7 @@ namespace Com.Fenlenor {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The cast to Java.Lang.Object tests the underlying object for null, because
 				// IRunnable is an interface and may be implemented by a Java-backed object.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) listener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("addClipboardVisibilityChangeListener.(Ljava/lang/Runnable;)V", this, __args);
 			} finally {
 				GC.KeepAlive (listener);

@@ -42,11 +42,11 @@ namespace Com.Fenlenor {
 			}
 			set {
 				const string __id = "dicDrawables.Ljava/util/HashMap;";
-				var __dicahash = global::Android.Runtime.JavaDictionary.ToLocalJniHandle (value);;
+				var native_value = global::Android.Runtime.JavaDictionary.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__dicahash));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__dicahash);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
